@@ -76,7 +76,7 @@ namespace GalviRio.T4RDock.UI.Views
         private void Browser_LoadCompleted(object sender, System.Windows.Navigation.NavigationEventArgs e)
         {
             (sender as System.Windows.Controls.WebBrowser).LoadCompleted -= Browser_LoadCompleted;
-            (sender as System.Windows.Controls.WebBrowser).Navigate(new System.Uri("pack://application:,,,/GalviRio.T4RDock.Style;component/Resources/welcome.htm"));
+            (sender as System.Windows.Controls.WebBrowser).NavigateToStream(System.Windows.Application.GetResourceStream(new System.Uri("pack://application:,,,/GalviRio.T4RDock.Style;component/Resources/welcome.htm")).Stream);
         }
     }
 }
