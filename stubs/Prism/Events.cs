@@ -1,5 +1,6 @@
 // Stand-in for Prism's event aggregator (Prism.Events), which no registry here serves. Written from
-// this project's calls: one event instance per type, whose subscribers run when it is published.
+// this project's calls: one event instance per type. Nothing in the project subscribes, so
+// publishing has no one to tell.
 using System;
 using System.Collections.Generic;
 
@@ -28,19 +29,8 @@ namespace Prism.Events
 
     public class PubSubEvent
     {
-        private readonly List<Action> _subscribers = new List<Action>();
-
-        public void Subscribe(Action action)
-        {
-            _subscribers.Add(action);
-        }
-
         public void Publish()
         {
-            foreach (Action subscriber in _subscribers.ToArray())
-            {
-                subscriber();
-            }
         }
     }
 }
