@@ -8,7 +8,7 @@ namespace GalviRio.T4RDock.Themes
     /// </summary>
     public class AppStoreSourceConstants
     {
-        private static string AppStoreSourceUrl = "http://api.dockstore.example/public/vendors/";
+        private static string AppStoreSourceUrl = "https://api.dockstore.example/public/vendors/";
 
         public static string SupportRequestUrl = "http://vendorsite.example/v1/products/dock/support";
 
@@ -54,7 +54,7 @@ namespace GalviRio.T4RDock.Themes
         public static string GetLicenseAgreementUrl()
         {
             string vendorValue = ThemeManager.GetVendorValue();
-            // Uses the https base, unlike the other vendor addresses built from the http base.
+            // Uses the AppStorePublic base, the same https address as AppStoreSourceUrl.
             return AppStorePublic + vendorValue + "/agreement";
         }
 
