@@ -28,7 +28,7 @@ namespace GalviRio.T4RDock.Themes
             }
         }
 
-        public static string GetValue(string code, string defaulValue)
+        public static string GetValue(string code, string defaultValue)
         {
             try
             {
@@ -41,13 +41,13 @@ namespace GalviRio.T4RDock.Themes
                 }
 
                 // A key never set yields the caller's default, as does any read failure.
-                return defaulValue;
+                return defaultValue;
             }
             catch
             {
             }
 
-            return defaulValue;
+            return defaultValue;
         }
 
         public static void SetDesiredLanguage(string twoLetterIsoLanguage)

@@ -114,7 +114,7 @@ namespace GalviRio.T4RDock.Themes
 			try
 			{
 				// A null resource value gives an empty string instead of throwing.
-				return (SelectedThemeResources[key]) ?.ToString() ?? string.Empty;
+				return SelectedThemeResources[key]?.ToString() ?? string.Empty;
 			}
 			catch
 			{
@@ -127,9 +127,9 @@ namespace GalviRio.T4RDock.Themes
 			var defaultVendor = "ZALTEZA";
 			try
 			{
-				var readedValue = SelectedThemeResources["Vendor"].ToString();
+				var readValue = SelectedThemeResources["Vendor"].ToString();
 				// Whitespace-only values are treated as missing.
-				return !string.IsNullOrWhiteSpace(readedValue) ? readedValue : defaultVendor;
+				return !string.IsNullOrWhiteSpace(readValue) ? readValue : defaultVendor;
 			}
 			catch
 			{
@@ -146,10 +146,10 @@ namespace GalviRio.T4RDock.Themes
 				// suite name.
 				if (SelectedThemeResources.Contains("VendorSuiteName"))
 				{
-					string readedValue = SelectedThemeResources["VendorSuiteName"].ToString();
-					if (!string.IsNullOrWhiteSpace(readedValue))
+					string readValue = SelectedThemeResources["VendorSuiteName"].ToString();
+					if (!string.IsNullOrWhiteSpace(readValue))
 					{
-						name = readedValue;
+						name = readValue;
 					}
 				}
 			}
@@ -201,41 +201,41 @@ namespace GalviRio.T4RDock.Themes
 
 		internal static string GetGettingStartedLink()
 		{
-			var contentUrl = "";
+			var gettingStartedUrl = "";
 			try
 			{
 				// Same rule as GetContentURL: a missing key returns empty, a blank one the
 				// fallback.
-				contentUrl = SelectedThemeResources["GettingStartedURL"].ToString();
-				if (string.IsNullOrWhiteSpace(contentUrl))
+				gettingStartedUrl = SelectedThemeResources["GettingStartedURL"].ToString();
+				if (string.IsNullOrWhiteSpace(gettingStartedUrl))
 				{
-					contentUrl = "http://www.gettingstarted.example/";
+					gettingStartedUrl = "http://www.gettingstarted.example/";
 				}
 			}
 			catch
 			{
 				// ignored
 			}
-			return contentUrl;
+			return gettingStartedUrl;
 		}
 
 		internal static string GetXPATH()
 		{
-			var contentUrl = "";
+			var xpath = "";
 			try
 			{
 				// Same rule: a missing key returns empty, a blank value "//item".
-				contentUrl = SelectedThemeResources["RssNewsFeedXPATH"].ToString();
-				if (string.IsNullOrWhiteSpace(contentUrl))
+				xpath = SelectedThemeResources["RssNewsFeedXPATH"].ToString();
+				if (string.IsNullOrWhiteSpace(xpath))
 				{
-					contentUrl = "//item";
+					xpath = "//item";
 				}
 			}
 			catch
 			{
 				// ignored
 			}
-			return contentUrl;
+			return xpath;
 		}
 
 		public static int GetValueInt(string key)
