@@ -6,7 +6,7 @@ namespace GalviRio.AppApi.Models.Menu;
 /// Every field is serialized, so any field added here must be of a serializable type or marked
 /// NonSerialized.
 /// </summary>
-[global::System.Serializable]
+[System.Serializable]
 public class DockableMenuItem
 {
     public string Name;

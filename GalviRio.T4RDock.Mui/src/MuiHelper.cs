@@ -1,5 +1,3 @@
-using System.Text;
-
 namespace GalviRio.T4RDock.Mui
 {
     public class MuiHelper

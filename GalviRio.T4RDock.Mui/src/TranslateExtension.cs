@@ -1,6 +1,4 @@
 using System;
-
-using System.Text;
 using System.Windows.Markup;
 
 namespace GalviRio.T4RDock.Mui

@@ -1,5 +1,4 @@
 using GalviRio.T4RDock.Services.Logger;
-using Prism.Events;
 using System;
 using System.Windows.Controls;
 

@@ -79,7 +79,7 @@ namespace GalviRio.T4RDock.UI.Views
 
         private void SetSilent(WebBrowser browser, bool silent)
         {
-            if ((object)browser == null)
+            if (browser == null)
                 throw new ArgumentNullException("browser");
             // If no document has loaded yet, or it lacks this interface, nothing is set.
             if (browser.Document is IOleServiceProvider document)

@@ -83,7 +83,7 @@ namespace GalviRio.T4RDock.UI.Views
 
         private void SetSilent(WebBrowser browser, bool silent)
         {
-            if ((object)browser == null)
+            if (browser == null)
                 throw new ArgumentNullException("browser");
             // Before a document exists, or when it does not implement this interface, Silent is
             // left unchanged.

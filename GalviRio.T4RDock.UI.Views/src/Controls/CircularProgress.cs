@@ -17,7 +17,7 @@ namespace GalviRio.T4RDock.UI.Views.Controls
         static CircularProgress()
         {
             valueMetadata = new FrameworkPropertyMetadata(
-                (double)0,
+                0.0,
                 FrameworkPropertyMetadataOptions.AffectsRender,
                 null,
                 new CoerceValueCallback(CoerceValue));
